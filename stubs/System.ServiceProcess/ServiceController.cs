@@ -22,7 +22,7 @@ namespace System.ServiceProcess
 		/// </summary>
 		private const int PendingMilliseconds = 1000;
 
-		private static readonly Dictionary<string, ServiceControllerStatus> statuses = new Dictionary<string, ServiceControllerStatus>(StringComparer.OrdinalIgnoreCase);
+		private static readonly Dictionary<string, ServiceControllerStatus> statuses = new Dictionary<string, ServiceControllerStatus>();
 
 		private readonly string serviceName;
 

@@ -16,8 +16,6 @@ namespace TELTANOR.Components.Windows.Forms
 		/// that the column's MappingName names. Null clears the rows; rows added directly while no
 		/// DataSource is set stay.
 		/// </summary>
-		[Browsable(false)]
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public IEnumerable DataSource
 		{
 			get { return this.dataSource; }
