@@ -4,7 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using TELTANOR.ExchangeCustomSender.BusinessLogic;
 using TELTANOR.ExchangeCustomSender.LicenseManager;
 using Xunit;
 
