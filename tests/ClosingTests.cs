@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.ServiceProcess;
-using System.Text;
 using System.Windows.Forms;
 using TELTANOR.ExchangeCustomSender.BusinessLogic;
 using TELTANOR.ExchangeCustomSender.LicenseManager;
@@ -12,13 +11,11 @@ namespace TELTANOR.ExchangeCustomSender.Tests
 {
 	public class ClosingTests
 	{
-		private static readonly string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Contoso Labs", "Exchange Custom Sender");
-
 		[Fact]
 		public void ClosingWithOkSavesBothListsAndRestartsTheTransportService()
 		{
-			File.Delete(Path.Combine(folder, "LicensedUsers.xml"));
-			File.Delete(Path.Combine(folder, "ExcludedUsers.xml"));
+			File.Delete(Path.Combine(UserCollectionTests.Folder, "LicensedUsers.xml"));
+			File.Delete(Path.Combine(UserCollectionTests.Folder, "ExcludedUsers.xml"));
 			MainForm mainForm = FormDriver.Start();
 			LicensedUserCollection.Current.Add(new User { EmailAddress = "licensed@example.com" });
 			ExcludedUserCollection.Current.Add(new User { EmailAddress = "excluded@example.com" });
@@ -37,8 +34,8 @@ namespace TELTANOR.ExchangeCustomSender.Tests
 
 			Assert.True(mainForm.IsDisposed);
 			Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is ProgressForm);
-			Assert.Contains("licensed@example.com", File.ReadAllText(Path.Combine(folder, "LicensedUsers.xml"), Encoding.Unicode));
-			Assert.Contains("excluded@example.com", File.ReadAllText(Path.Combine(folder, "ExcludedUsers.xml"), Encoding.Unicode));
+			Assert.Contains("licensed@example.com", UserCollectionTests.ReadFile("LicensedUsers.xml"));
+			Assert.Contains("excluded@example.com", UserCollectionTests.ReadFile("ExcludedUsers.xml"));
 			Assert.Equal(new[] { "StopPending", "Stopped", "StartPending", "Running" }, serviceLog.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Select(line => line.Replace("MsExchangeTransport: ", string.Empty)));
 			Assert.Equal(ServiceControllerStatus.Running, new ServiceController("MsExchangeTransport").Status);
 		}

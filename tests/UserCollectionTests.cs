@@ -10,7 +10,10 @@ namespace TELTANOR.ExchangeCustomSender.Tests
 {
 	public class UserCollectionTests
 	{
-		private static readonly string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Contoso Labs", "Exchange Custom Sender");
+		/// <summary>
+		/// Where both user lists are saved.
+		/// </summary>
+		internal static readonly string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Contoso Labs", "Exchange Custom Sender");
 
 		/// <summary>
 		/// Current is cached for the whole process: this drops both caches, so that the next
@@ -24,8 +27,13 @@ namespace TELTANOR.ExchangeCustomSender.Tests
 
 		private static void WriteFile(string fileName, string contents)
 		{
-			Directory.CreateDirectory(folder);
-			File.WriteAllText(Path.Combine(folder, fileName), contents, Encoding.Unicode);
+			Directory.CreateDirectory(Folder);
+			File.WriteAllText(Path.Combine(Folder, fileName), contents, Encoding.Unicode);
+		}
+
+		internal static string ReadFile(string fileName)
+		{
+			return File.ReadAllText(Path.Combine(Folder, fileName), Encoding.Unicode);
 		}
 
 		[Fact]
@@ -71,8 +79,8 @@ namespace TELTANOR.ExchangeCustomSender.Tests
 			Assert.Equal("old.licensed@example.com", LicensedUserCollection.Current.Single().EmailAddress);
 			Assert.True(LicensedUserCollection.Current.Single().IsAutoUser);
 			Assert.Equal("old.excluded@example.com", ExcludedUserCollection.Current.Single().EmailAddress);
-			Assert.Contains("<LicensedUsers", File.ReadAllText(Path.Combine(folder, "LicensedUsers.xml"), Encoding.Unicode));
-			Assert.Contains("<ExcludedUsers", File.ReadAllText(Path.Combine(folder, "ExcludedUsers.xml"), Encoding.Unicode));
+			Assert.Contains("<LicensedUsers", ReadFile("LicensedUsers.xml"));
+			Assert.Contains("<ExcludedUsers", ReadFile("ExcludedUsers.xml"));
 		}
 
 		[Fact]
