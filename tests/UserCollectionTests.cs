@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using TELTANOR.ExchangeCustomSender.BusinessLogic;
 using Xunit;
 
@@ -81,6 +82,46 @@ namespace TELTANOR.ExchangeCustomSender.Tests
 			Assert.Equal("old.excluded@example.com", ExcludedUserCollection.Current.Single().EmailAddress);
 			Assert.Contains("<LicensedUsers", ReadFile("LicensedUsers.xml"));
 			Assert.Contains("<ExcludedUsers", ReadFile("ExcludedUsers.xml"));
+
+			// A file longer than the reader's buffer is upgraded whole.
+			string users = string.Concat(Enumerable.Range(0, 500).Select(i => string.Format("  <User EmailAddress=\"user{0}@example.com\" />\r\n", i)));
+			WriteFile("LicensedUsers.xml", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<ArrayOfUser>\r\n" + users + "</ArrayOfUser>");
+			WriteFile("ExcludedUsers.xml", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<ArrayOfUser>\r\n" + users + "</ArrayOfUser>");
+
+			Reload();
+
+			Assert.Equal(500, LicensedUserCollection.Current.Count);
+			Assert.Equal(500, ExcludedUserCollection.Current.Count);
+		}
+
+		[Fact]
+		public void AListIsNotLoadedWhileAnotherSaveIsWritingIt()
+		{
+			byte[] contents = Encoding.Unicode.GetBytes("<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<ExcludedUsers>\r\n  <User EmailAddress=\"saved@example.com\" />\r\n</ExcludedUsers>");
+			WriteFile("ExcludedUsers.xml", "<ExcludedUsers />");
+			Reload();
+			var halfWritten = new ManualResetEventSlim();
+			// Another save, as SaveChanges makes it: holding the list's mutex, truncating the
+			// file and writing it.
+			Thread save = new Thread(() =>
+			{
+				Mutex mutex = (Mutex)typeof(ExcludedUserCollection).GetField("fileAccessMutex", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+				mutex.WaitOne();
+				using (FileStream stream = new FileStream(Path.Combine(Folder, "ExcludedUsers.xml"), FileMode.Create))
+				{
+					stream.Write(contents, 0, contents.Length / 2);
+					stream.Flush();
+					halfWritten.Set();
+					Thread.Sleep(500);
+					stream.Write(contents, contents.Length / 2, contents.Length - contents.Length / 2);
+				}
+				mutex.ReleaseMutex();
+			});
+			save.Start();
+			halfWritten.Wait();
+
+			Assert.Equal("saved@example.com", ExcludedUserCollection.Current.Single().EmailAddress);
+			save.Join();
 		}
 
 		[Fact]

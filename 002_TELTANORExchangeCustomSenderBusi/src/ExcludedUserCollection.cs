@@ -44,6 +44,12 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 		public static ExcludedUserCollection Current {
 			get {
 				if (current == null) {
+					try {
+						// Waits as SaveChanges does, so a save in another process is not read half
+						// written.
+						fileAccessMutex.WaitOne(5000);
+					}
+					catch (AbandonedMutexException) { }
 					try {					
 						if (File.Exists(fileName)) {
 							using (var streamReader = new StreamReader(fileName, Encoding.Unicode)) {
@@ -55,14 +61,13 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 									// Rewinds to reread the raw text after a failed deserialize so
 									// the old root element can be detected.
 									streamReader.BaseStream.Position = 0;
+									streamReader.DiscardBufferedData();
 									string contents = streamReader.ReadToEnd();
 									streamReader.Close();
 									if (contents.Contains("<ArrayOfUser")) {
 										// Only the root element is renamed; user entries keep
 										// their layout.
 										contents = contents.Replace("<ArrayOfUser", "<ExcludedUsers").Replace("</ArrayOfUser", "</ExcludedUsers");
-										// The upgraded file is written without taking the file
-										// access mutex.
 										using (var stream = new FileStream(fileName, FileMode.Create)) {
 											var utf8WithoutBom = new UnicodeEncoding(false, false);
 											using (var streamWriter = new StreamWriter(stream, utf8WithoutBom)) {
@@ -90,6 +95,12 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 					catch (XmlException) { current = new ExcludedUserCollection(); }
 					catch (IOException) { current = new ExcludedUserCollection(); }
 					catch (UnauthorizedAccessException) { current = new ExcludedUserCollection(); }
+					finally {
+						try {
+							fileAccessMutex.ReleaseMutex();
+						}
+						catch (ApplicationException) { }
+					}
 				}
 				return current;
 			}

@@ -45,6 +45,12 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 			get {
 				if (current == null) {
 					try {
+						// Waits as SaveChanges does, so a save in another process is not read half
+						// written.
+						fileAccessMutex.WaitOne(5000);
+					}
+					catch (AbandonedMutexException) { }
+					try {
 						if (File.Exists(fileName)) {
 							using (var streamReader = new StreamReader(fileName, Encoding.Unicode)) {
 								try {
@@ -55,6 +61,7 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 									// Rewinds to reread the raw text after a failed deserialize so
 									// the old root element can be detected.
 									streamReader.BaseStream.Position = 0;
+									streamReader.DiscardBufferedData();
 									string contents = streamReader.ReadToEnd();
 									streamReader.Close();
 									if (contents.Contains("<ArrayOfUser")) {
@@ -88,6 +95,12 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 					catch (XmlException) { current = new LicensedUserCollection(); }
 					catch (IOException) { current = new LicensedUserCollection(); }
 					catch (UnauthorizedAccessException) { current = new LicensedUserCollection(); }
+					finally {
+						try {
+							fileAccessMutex.ReleaseMutex();
+						}
+						catch (ApplicationException) { }
+					}
 				}
 				return current;
 			}
