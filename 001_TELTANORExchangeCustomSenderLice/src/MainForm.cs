@@ -167,12 +167,12 @@ namespace TELTANOR.ExchangeCustomSender.LicenseManager
 				// goes 10, 20, 30, 40, 50 and then holds. During the start phase it goes 50, 60
 				// and on up to 100.
 				this.percentageComplete = 10;
-				ServiceController exchangeService = new ServiceController("MsExchangeTransport");
+				using (ServiceController exchangeService = new ServiceController("MsExchangeTransport"))
 				// The progress timers move the bar forward while WaitForStatus blocks this thread.
-				using (System.Windows.Forms.Timer stopTimer = new System.Windows.Forms.Timer())
+				using (System.Timers.Timer stopTimer = new System.Timers.Timer())
 				{
 					stopTimer.Interval = 250;
-					stopTimer.Tick += this.stopTimer_Tick;
+					stopTimer.Elapsed += this.stopTimer_Tick;
 					stopTimer.Start();
 					// Stop is only called on a running service, since calling it on a stopped
 					// service throws. WaitForStatus below covers both the stopped and the
@@ -187,10 +187,10 @@ namespace TELTANOR.ExchangeCustomSender.LicenseManager
 					// start transport service
 					this.progressForm.UpdateStatusText(50, "Starting Microsoft Exchange Transport Service (MsExchangeTransport)...");
 					this.percentageComplete = 50;
-					using (System.Windows.Forms.Timer startTimer = new System.Windows.Forms.Timer())
+					using (System.Timers.Timer startTimer = new System.Timers.Timer())
 					{
 						startTimer.Interval = 250;
-						startTimer.Tick += this.startTimer_Tick;
+						startTimer.Elapsed += this.startTimer_Tick;
 						startTimer.Start();
 						exchangeService.Start();
 						exchangeService.WaitForStatus(ServiceControllerStatus.Running);

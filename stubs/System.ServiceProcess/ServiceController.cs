@@ -2,6 +2,7 @@
 // ServiceController is not implemented off Windows): each service's state is kept in this
 // process, it starts Running, and every change of state is written to standard output.
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -15,7 +16,7 @@ namespace System.ServiceProcess
 		Running = 4
 	}
 
-	public class ServiceController
+	public class ServiceController : Component
 	{
 		/// <summary>
 		/// How long a service takes to stop or to start.
