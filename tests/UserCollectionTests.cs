@@ -85,8 +85,9 @@ namespace TELTANOR.ExchangeCustomSender.Tests
 
 			// A file longer than the reader's buffer is upgraded whole.
 			string users = string.Concat(Enumerable.Range(0, 500).Select(i => string.Format("  <User EmailAddress=\"user{0}@example.com\" />\r\n", i)));
-			WriteFile("LicensedUsers.xml", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<ArrayOfUser>\r\n" + users + "</ArrayOfUser>");
-			WriteFile("ExcludedUsers.xml", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<ArrayOfUser>\r\n" + users + "</ArrayOfUser>");
+			string oldLayout = "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<ArrayOfUser>\r\n" + users + "</ArrayOfUser>";
+			WriteFile("LicensedUsers.xml", oldLayout);
+			WriteFile("ExcludedUsers.xml", oldLayout);
 
 			Reload();
 
