@@ -69,8 +69,8 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 										// their layout.
 										contents = contents.Replace("<ArrayOfUser", "<LicensedUsers").Replace("</ArrayOfUser", "</LicensedUsers");
 										using (var stream = new FileStream(fileName, FileMode.Create)) {
-											var utf8WithoutBom = new UnicodeEncoding(false, false);
-											using (var streamWriter = new StreamWriter(stream, utf8WithoutBom)) {
+											var unicodeWithoutBom = new UnicodeEncoding(false, false);
+											using (var streamWriter = new StreamWriter(stream, unicodeWithoutBom)) {
 												streamWriter.Write(contents);
 												streamWriter.Flush();
 												streamWriter.Close();
