@@ -78,9 +78,9 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 										}
 										// Rereads from disk so the result matches what was just
 										// written.
-										using (var streamReader2 = new StreamReader(fileName, Encoding.Unicode)) {
+										using (var upgradedStreamReader = new StreamReader(fileName, Encoding.Unicode)) {
 											var xmlSerializer = new XmlSerializer(typeof(ExcludedUserCollection));
-											current = (ExcludedUserCollection)xmlSerializer.Deserialize(streamReader2);
+											current = (ExcludedUserCollection)xmlSerializer.Deserialize(upgradedStreamReader);
 										}
 									}
 									else

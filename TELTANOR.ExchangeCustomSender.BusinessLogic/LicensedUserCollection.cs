@@ -78,9 +78,9 @@ namespace TELTANOR.ExchangeCustomSender.BusinessLogic {
 										}
 										// Rereads from disk so the result matches what was just
 										// written.
-										using (var streamReader2 = new StreamReader(fileName, Encoding.Unicode)) {
+										using (var upgradedStreamReader = new StreamReader(fileName, Encoding.Unicode)) {
 											var xmlSerializer = new XmlSerializer(typeof(LicensedUserCollection));
-											current = (LicensedUserCollection)xmlSerializer.Deserialize(streamReader2);
+											current = (LicensedUserCollection)xmlSerializer.Deserialize(upgradedStreamReader);
 										}
 									}
 									else
