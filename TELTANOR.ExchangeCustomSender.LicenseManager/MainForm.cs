@@ -172,7 +172,7 @@ namespace TELTANOR.ExchangeCustomSender.LicenseManager
 				using (System.Timers.Timer stopTimer = new System.Timers.Timer())
 				{
 					stopTimer.Interval = 250;
-					stopTimer.Elapsed += this.stopTimer_Tick;
+					stopTimer.Elapsed += this.stopTimer_Elapsed;
 					stopTimer.Start();
 					// Stop is only called on a running service, since calling it on a stopped
 					// service throws. WaitForStatus below covers both the stopped and the
@@ -190,7 +190,7 @@ namespace TELTANOR.ExchangeCustomSender.LicenseManager
 					using (System.Timers.Timer startTimer = new System.Timers.Timer())
 					{
 						startTimer.Interval = 250;
-						startTimer.Elapsed += this.startTimer_Tick;
+						startTimer.Elapsed += this.startTimer_Elapsed;
 						startTimer.Start();
 						exchangeService.Start();
 						exchangeService.WaitForStatus(ServiceControllerStatus.Running);
@@ -220,7 +220,7 @@ namespace TELTANOR.ExchangeCustomSender.LicenseManager
 			this.progressForm.Close(true);
 		}
 
-		private void stopTimer_Tick(object sender, EventArgs e)
+		private void stopTimer_Elapsed(object sender, EventArgs e)
 		{
 			if (this.percentageComplete < 50)
 			{
@@ -231,7 +231,7 @@ namespace TELTANOR.ExchangeCustomSender.LicenseManager
 			}
 		}
 
-		private void startTimer_Tick(object sender, EventArgs e)
+		private void startTimer_Elapsed(object sender, EventArgs e)
 		{
 			if (this.percentageComplete < 100)
 			{
